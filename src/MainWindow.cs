@@ -1,0 +1,40 @@
+namespace PSTConverterWizard
+{
+    using System.IO;
+    using System.Windows.Forms;
+
+    public partial class MainWindow : Form
+    {
+        /// <summary>
+        /// Appends one line to FailedConversions.csv under WriteFailedMbox, creating the file on
+        /// first use; any failure is swallowed so logging never interrupts a conversion.
+        /// </summary>
+        private void AppendToErrorLog(string Text)
+        {
+            try
+            {
+                System.IO.StreamWriter streamWriter;
+                FileStream fileStream = null;
+                string path = this.WriteFailedMbox + ("\\FailedConversions.csv");
+                FileInfo fileInfo = new FileInfo(path);
+                if (!fileInfo.Exists)
+                {
+                    fileStream = fileInfo.Create();
+                }
+                else
+                {
+                    fileStream = new FileStream(path, FileMode.Append);
+                }
+
+                streamWriter = new System.IO.StreamWriter(fileStream);
+                streamWriter.WriteLine(Text);
+                // Closing the writer also closes the underlying FileStream, flushing the line to
+                // disk.
+                streamWriter.Close();
+            }
+            catch
+            {
+            }
+        }
+    }
+}
