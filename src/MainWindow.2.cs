@@ -146,9 +146,8 @@ namespace PSTConverterWizard
                 }
                 else
                 {
-                    // The result is compared with "> 0", not ">= 0". If the text starts with this
-                    // marker and it occurs nowhere else, the list is skipped.
-                    if (sss.IndexOf(StringTable.Get(29419), 0) > 0)
+                    // The second list runs when this marker appears anywhere in the text.
+                    if (sss.IndexOf(StringTable.Get(29419), 0) >= 0)
                     {
                         // Most targets in this list reuse the replacement values of the first
                         // list. For example, this step and the one at 157 both emit the same value

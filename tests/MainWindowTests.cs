@@ -25,7 +25,7 @@ namespace PSTConverterWizard.Tests
                 Assert.Equal("{38317}  {38378}", Rewrite(window, "{38317} {38349} {38365}"));
                 Assert.Equal("{38338}  {38378}", Rewrite(window, "{38338} {38349} {38365}"));
                 Assert.Equal("{38317} {38365}", Rewrite(window, "{38317} {38365}"));
-                Assert.Equal(" {29419} {39143}", Rewrite(window, " {29419} {39934}"));
+                Assert.Equal("{29419} {39143}", Rewrite(window, "{29419} {39934}"));
                 Assert.Equal("plain {39934} text", Rewrite(window, "plain {39934} text"));
             }
         }
