@@ -1,5 +1,7 @@
 namespace PSTConverterWizard
 {
+    using System;
+    using System.IO;
     using System.Windows.Forms;
 
     public partial class MainWindow : Form
@@ -8,5 +10,35 @@ namespace PSTConverterWizard
         /// The folder that FailedConversions.csv is written into.
         /// </summary>
         private string WriteFailedMbox;
+
+        /// <summary>
+        /// Creates the main window and its controls.
+        /// </summary>
+        public MainWindow()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Converts each listed file into the output folder under its own name; a file that
+        /// fails is logged as "path,message" and the next one goes on.
+        /// </summary>
+        private void buttonConvert_Click(object sender, EventArgs e)
+        {
+            this.WriteFailedMbox = this.textBoxOutputFolder.Text;
+            foreach (string path in this.textBoxFiles.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                try
+                {
+                    string text = File.ReadAllText(path);
+                    this.ApplyTextReplacements(ref text);
+                    File.WriteAllText(Path.Combine(this.WriteFailedMbox, Path.GetFileName(path)), text);
+                }
+                catch (Exception ex)
+                {
+                    this.AppendToErrorLog(path + "," + ex.Message);
+                }
+            }
+        }
     }
 }
