@@ -40,6 +40,9 @@ namespace PSTConverterWizard.Tests
             return folder;
         }
 
+        /// <summary>
+        /// Convert writes each listed file, rewritten, into the output folder; blank lines are dropped.
+        /// </summary>
         [Fact]
         public void ConvertWritesEachRewrittenFileIntoTheOutputFolder()
         {
@@ -57,6 +60,9 @@ namespace PSTConverterWizard.Tests
             Assert.False(File.Exists(Path.Combine(output, "FailedConversions.csv")));
         }
 
+        /// <summary>
+        /// A path that fails goes into FailedConversions.csv, later runs append to it, and the other files are still converted.
+        /// </summary>
         [Fact]
         public void ConvertLogsAFileThatFailsAndGoesOn()
         {
@@ -77,6 +83,9 @@ namespace PSTConverterWizard.Tests
             }
         }
 
+        /// <summary>
+        /// The markers choose the first list, the second list or no change.
+        /// </summary>
         [Fact]
         public void ApplyTextReplacementsPicksTheListByItsGates()
         {
