@@ -9,7 +9,7 @@ namespace PSTConverterWizard
         /// Appends one line to FailedConversions.csv under WriteFailedMbox, creating the file on
         /// first use; any failure is swallowed so logging never interrupts a conversion.
         /// </summary>
-        private void AppendToErrorLog(string Text)
+        private void AppendToErrorLog(string line)
         {
             try
             {
@@ -27,7 +27,7 @@ namespace PSTConverterWizard
                 }
 
                 streamWriter = new System.IO.StreamWriter(fileStream);
-                streamWriter.WriteLine(Text);
+                streamWriter.WriteLine(line);
                 // Closing the writer also closes the underlying FileStream, flushing the line to
                 // disk.
                 streamWriter.Close();
