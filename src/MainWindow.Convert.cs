@@ -7,9 +7,9 @@ namespace PSTConverterWizard
     public partial class MainWindow : Form
     {
         /// <summary>
-        /// The folder that FailedConversions.csv is written into.
+        /// The output folder that the converted files and FailedConversions.csv are written into.
         /// </summary>
-        private string WriteFailedMbox;
+        private string outputFolder;
 
         /// <summary>
         /// Creates the main window and its controls.
@@ -25,14 +25,14 @@ namespace PSTConverterWizard
         /// </summary>
         private void buttonConvert_Click(object sender, EventArgs e)
         {
-            this.WriteFailedMbox = this.textBoxOutputFolder.Text;
+            this.outputFolder = this.textBoxOutputFolder.Text;
             foreach (string path in this.textBoxFiles.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 try
                 {
                     string text = File.ReadAllText(path);
                     this.ApplyTextReplacements(ref text);
-                    File.WriteAllText(Path.Combine(this.WriteFailedMbox, Path.GetFileName(path)), text);
+                    File.WriteAllText(Path.Combine(this.outputFolder, Path.GetFileName(path)), text);
                 }
                 catch (Exception ex)
                 {

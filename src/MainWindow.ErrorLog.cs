@@ -6,7 +6,7 @@ namespace PSTConverterWizard
     public partial class MainWindow : Form
     {
         /// <summary>
-        /// Appends one line to FailedConversions.csv under WriteFailedMbox, creating the file on
+        /// Appends one line to FailedConversions.csv in the output folder, creating the file on
         /// first use; any failure is swallowed so logging never interrupts a conversion.
         /// </summary>
         private void AppendToErrorLog(string line)
@@ -15,7 +15,7 @@ namespace PSTConverterWizard
             {
                 System.IO.StreamWriter streamWriter;
                 FileStream fileStream = null;
-                string path = this.WriteFailedMbox + ("\\FailedConversions.csv");
+                string path = this.outputFolder + ("\\FailedConversions.csv");
                 FileInfo fileInfo = new FileInfo(path);
                 if (!fileInfo.Exists)
                 {
