@@ -13,9 +13,8 @@ namespace PSTConverterWizard
         {
             try
             {
-                System.IO.StreamWriter streamWriter;
-                FileStream fileStream = null;
-                string path = this.outputFolder + ("\\FailedConversions.csv");
+                FileStream fileStream;
+                string path = this.outputFolder + "\\FailedConversions.csv";
                 FileInfo fileInfo = new FileInfo(path);
                 if (!fileInfo.Exists)
                 {
@@ -26,7 +25,7 @@ namespace PSTConverterWizard
                     fileStream = new FileStream(path, FileMode.Append);
                 }
 
-                streamWriter = new System.IO.StreamWriter(fileStream);
+                StreamWriter streamWriter = new StreamWriter(fileStream);
                 streamWriter.WriteLine(line);
                 // Closing the writer also closes the underlying FileStream, flushing the line to
                 // disk.
