@@ -150,8 +150,8 @@ namespace PSTConverterWizard
                     if (text.IndexOf(StringTable.Get(29419), 0) >= 0)
                     {
                         // Most targets in this list reuse the replacement values of the first
-                        // list. For example, this step and the one at 157 both emit the same value
-                        // as a removal pattern at 118. Texts that enter through either gate
+                        // list. For example, this step and the one for 40253 both emit entry 39920,
+                        // which the first list removes. Texts that enter through either gate
                         // therefore end up with a shared output vocabulary. Changing one of those
                         // shared values affects both branches.
                         text = text.Replace(StringTable.Get(39923), StringTable.Get(39920));
@@ -229,7 +229,7 @@ namespace PSTConverterWizard
                         text = text.Replace(StringTable.Get(40685), StringTable.Get(6994));
                         text = text.Replace(StringTable.Get(40696), StringTable.Get(40707));
                         text = text.Replace(StringTable.Get(40710), StringTable.Get(40721));
-                        // This emits the same string that the first list replaces at 119. That
+                        // This emits entry 7428, which the first list replaces with entry 1. That
                         // step never acts on it here, because the branches are exclusive within
                         // one call.
                         text = text.Replace(StringTable.Get(40724), StringTable.Get(7428));
@@ -239,10 +239,10 @@ namespace PSTConverterWizard
                         text = text.Replace(StringTable.Get(40776), StringTable.Get(40787));
                         text = text.Replace(StringTable.Get(40790), StringTable.Get(40801));
                         text = text.Replace(StringTable.Get(40804), StringTable.Get(40815));
-                        // This step can write the very marker that opened this branch. Step 210
-                        // can write the first list's inner-gate string. A later call on the same
-                        // text could then take a different path. Within this call the branch has
-                        // already been chosen, so neither output changes the current run.
+                        // This step can write the very marker that opened this branch. The step
+                        // for 40862 can write the first list's inner-gate string. A later call on
+                        // the same text could then take a different path. Within this call the
+                        // branch has already been chosen, so neither output changes the current run.
                         text = text.Replace(StringTable.Get(40818), StringTable.Get(29419));
                         text = text.Replace(StringTable.Get(40829), StringTable.Get(31775));
                         text = text.Replace(StringTable.Get(40840), StringTable.Get(29213));
@@ -262,9 +262,9 @@ namespace PSTConverterWizard
                         text = text.Replace(StringTable.Get(41018), StringTable.Get(41029));
                         text = text.Replace(StringTable.Get(41032), StringTable.Get(41043));
                         text = text.Replace(StringTable.Get(41046), StringTable.Get(39079));
-                        // This repeats the pair from 154. It catches occurrences that the steps in
-                        // between have newly formed. Occurrences present before 154 are already
-                        // gone by this point.
+                        // This repeats the earlier 40220 step. It catches occurrences that the
+                        // steps in between have newly formed. Occurrences present before that step
+                        // are already gone by this point.
                         text = text.Replace(StringTable.Get(40220), StringTable.Get(39588));
                         text = text.Replace(StringTable.Get(41057), StringTable.Get(41068));
                         text = text.Replace(StringTable.Get(41071), StringTable.Get(41082));
@@ -278,8 +278,8 @@ namespace PSTConverterWizard
                         text = text.Replace(StringTable.Get(41183), StringTable.Get(41194));
                         text = text.Replace(StringTable.Get(41197), StringTable.Get(39332));
                         text = text.Replace(StringTable.Get(41208), StringTable.Get(41219));
-                        // This repeats the pair from 216 as a final pass. It picks up any match
-                        // that was created by the replacements after that first pass.
+                        // This repeats the earlier 40937 step as a final pass. It picks up any
+                        // match that was created by the replacements after that first pass.
                         text = text.Replace(StringTable.Get(40937), StringTable.Get(40948));
                     }
                 }
